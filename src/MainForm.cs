@@ -342,6 +342,7 @@ namespace FenlaTro
         /// </summary>
         private async void UpdateTiemr_Tick(object sender, EventArgs e)
         {
+            UpdateTiemr.Stop();
             bool Update = await CompareVersion(ApplicationVersion, ReleaseVersion);
 
             if (Update)
@@ -352,12 +353,15 @@ namespace FenlaTro
                 {
                     string ServerUrl = Default.MainServer + Default.ClientData;
                     // This flag is set before Game runs, then Game is pointed at the client data
-                    // list and the launcher's own folder.
+                    // list and the launcher's own folder, and StartAsync restarts the launcher once
+                    // those files are in.
                     ApplicationUdpate = true;
 
                     await Game(ServerUrl, Application.StartupPath);
+                    await StartAsync(FilesList, Application.StartupPath);
                 }
             }
+            UpdateTiemr.Start();
         }
 
         /// <summary>
@@ -366,7 +370,7 @@ namespace FenlaTro
         /// </summary>
         private void TGLUpdateClient_CheckedChanged(object sender, EventArgs e)
         {
-            Default.DownlaodUpdateGame = TGLUpdateClient.Checked;
+            Default.DownloadUpdateApp = TGLUpdateClient.Checked;
         }
 
         private void TGLHDPatch_CheckedChanged(object sender, EventArgs e)

@@ -21,6 +21,7 @@ namespace FenlaTro.Classes
         public static async Task<bool> Game(string previousXmlUrl, string GameDirecotry)
         {
             CurrentFile = 0;
+            Download.FilesList.Clear();
             List<Models.File> OnlineFileInfos = new List<Models.File>();
             using (var httpClient = new HttpClient())
             {
@@ -120,7 +121,6 @@ namespace FenlaTro.Classes
                 if (Settings.Default.DownloadUpdateApp)
                 {
                     string RemoteURL = Settings.Default.MainServer + Settings.Default.ClientData;
-                    Download.ApplicationUdpate = true;
                     await Game(RemoteURL, System.Windows.Forms.Application.StartupPath);
                 }
                 return true;
