@@ -1,0 +1,71 @@
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using FenlaTro.Classes;
+using FenlaTro.Properties;
+using Xunit;
+
+namespace FenlaTro.Tests
+{
+    public class UpdateTests
+    {
+        private static string ServerRoot(string release)
+        {
+            string root = Launcher.TempFolder();
+            Launcher.Write(root, "version.txt", release + "\n");
+            Launcher.Write(root, "client/fenlatro-update-probe.txt", "new launcher file");
+            Launcher.Write(root, "wotlk/Data/a.MPQ", "server archive");
+            return root;
+        }
+
+        [Fact]
+        public async Task ANewerReleaseIsOfferedAndItsFilesLandInTheLaunchersFolder()
+        {
+            Settings.Default.DownloadUpdateApp = true;
+            string landed = Path.Combine(Application.StartupPath, "fenlatro-update-probe.txt");
+            try
+            {
+                using (new PatchServer(ServerRoot("1.0.0.1")))
+                {
+                    string release = await Client.GetVersion(Settings.Default.MainServer + Settings.Default.ClientVersion);
+                    Assert.True(await Updates.CompareVersion("1.0.0.0", release));
+
+                    await Updates.Game(Settings.Default.MainServer + Settings.Default.ClientData, Application.StartupPath);
+                    await Download.StartAsync(Download.FilesList, Application.StartupPath);
+                }
+                Assert.Equal("new launcher file", File.ReadAllText(landed));
+            }
+            finally
+            {
+                File.Delete(landed);
+            }
+        }
+
+        [Fact]
+        public async Task AnOlderEqualOrUnknownReleaseAsksNothing()
+        {
+            Assert.False(await Updates.CompareVersion("1.0.0.1", "1.0.0.0"));
+            Assert.False(await Updates.CompareVersion("1.0.0.0", "1.0.0.0"));
+
+            Settings.Default["MainServer"] = $"http://localhost:{Launcher.FreePort()}/";
+            string release = await Client.GetVersion(Settings.Default.MainServer + Settings.Default.ClientVersion);
+            Assert.Equal("N/A", release);
+            Assert.False(await Updates.CompareVersion("1.0.0.0", release));
+        }
+
+        [Fact]
+        public async Task APlayCheckAfterADeclinedUpdateListsOnlyTheGamesFiles()
+        {
+            Settings.Default.DownloadUpdateApp = true;
+            using (new PatchServer(ServerRoot("1.0.0.1")))
+            {
+                Assert.True(await Updates.CompareVersion("1.0.0.0", "1.0.0.1"));
+                Assert.False(Download.ApplicationUdpate);
+
+                Assert.True(await Updates.Game(Settings.Default.MainServer + Settings.Default.WorlkData, Launcher.TempFolder()));
+                Assert.Equal(new[] { "wotlk/Data/a.MPQ" }, Download.FilesList.Select(file => file.FileFullName));
+            }
+        }
+    }
+}
