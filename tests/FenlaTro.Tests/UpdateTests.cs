@@ -10,11 +10,15 @@ namespace FenlaTro.Tests
 {
     public class UpdateTests
     {
+        // Game matches a file by name and hash anywhere under the launcher's folder, so the probe's
+        // content is new on each run.
+        private static readonly string Probe = "new launcher file " + System.Guid.NewGuid();
+
         private static string ServerRoot(string release)
         {
             string root = Launcher.TempFolder();
             Launcher.Write(root, "version.txt", release + "\n");
-            Launcher.Write(root, "client/fenlatro-update-probe.txt", "new launcher file");
+            Launcher.Write(root, "client/fenlatro-update-probe.txt", Probe);
             Launcher.Write(root, "wotlk/Data/a.MPQ", "server archive");
             return root;
         }
@@ -34,7 +38,7 @@ namespace FenlaTro.Tests
                     await Updates.Game(Settings.Default.MainServer + Settings.Default.ClientData, Application.StartupPath);
                     await Download.StartAsync(Download.FilesList, Application.StartupPath);
                 }
-                Assert.Equal("new launcher file", File.ReadAllText(landed));
+                Assert.Equal(Probe, File.ReadAllText(landed));
             }
             finally
             {
