@@ -1,7 +1,8 @@
 /*
  * Stand-in for the MaterialSkin.2 package (not served by the package registry here). It holds
  * only what the launcher calls: the skin manager keeps its forms and applies a light theme and a
- * colour scheme to them; the colours are the Material Design palette's published values.
+ * colour scheme to them, with the theme's background on all their controls when it is asked to;
+ * the colours are the Material Design palette's published values.
  */
 using System.Collections.Generic;
 using System.Drawing;
@@ -47,6 +48,9 @@ namespace MaterialSkin
 
         public static MaterialSkinManager Instance { get; } = new MaterialSkinManager();
 
+        /// <summary>The light theme's background colour.</summary>
+        private static readonly Color BackgroundColor = Color.FromArgb(242, 242, 242);
+
         private readonly List<MaterialForm> forms = new List<MaterialForm>();
         private Themes theme;
         private ColorScheme colorScheme;
@@ -80,22 +84,26 @@ namespace MaterialSkin
 
         private void Apply(MaterialForm form)
         {
-            form.BackColor = Color.FromArgb(242, 242, 242);
+            form.BackColor = BackgroundColor;
             if (colorScheme == null) return;
-            ApplyToButtons(form.Controls);
+            ApplyToControls(form.Controls);
             form.Invalidate();
         }
 
-        private void ApplyToButtons(Control.ControlCollection controls)
+        private void ApplyToControls(Control.ControlCollection controls)
         {
             foreach (Control control in controls)
             {
+                if (EnforceBackcolorOnAllComponents)
+                {
+                    control.BackColor = BackgroundColor;
+                }
                 if (control is MaterialButton button && button.Type == MaterialButton.MaterialButtonType.Contained)
                 {
                     button.BackColor = colorScheme.PrimaryColor;
                     button.ForeColor = colorScheme.TextColor;
                 }
-                ApplyToButtons(control.Controls);
+                ApplyToControls(control.Controls);
             }
         }
     }
