@@ -914,7 +914,7 @@ namespace FenlaTro
         private bool WOTLKGameChecked = false;
         private readonly MaterialSkin.MaterialSkinManager materialSkinManager;
         private readonly string ApplicationVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
-        private readonly string ReleaseVersion = Classes.Client.GetVersion(Properties.Settings.Default.MainServer + Properties.Settings.Default.ClientVersion).Result;
+        private readonly System.Threading.Tasks.Task<string> ReleaseVersion = Classes.Client.GetVersion(Properties.Settings.Default.MainServer + Properties.Settings.Default.ClientVersion);
         private TabPage TabSettings;
         private MaterialSkin.Controls.MaterialTabControl MainFormTab;
         private MaterialSkin.Controls.MaterialMaskedTextBox TXTBoxWotlkCLient;

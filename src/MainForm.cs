@@ -198,6 +198,10 @@ namespace FenlaTro
                 {
                     await StartAsync(FilesList, Default.WotlkInstallDirecotry);
                 }
+                else
+                {
+                    await StartAsync(FilesList, Default.WotlkInstallDirecotry);
+                }
 
                 PBarDownloadWOTLK.Maximum = Count;
             }
@@ -240,7 +244,7 @@ namespace FenlaTro
             string ServerUrl = Default.MainServer + Default.VannilaData;
 
             BTNPlayVanilla.Text = Classes.Client.Languages[0].ButtonPlayLoadingText;
-            LBLDownloadStatusWOTLK.Text = Classes.Client.Languages[0].LBLDownloadStatusChekingText;
+            LBLDownloadStatusVanilla.Text = Classes.Client.Languages[0].LBLDownloadStatusChekingText;
            
             CheckingVannila = true;
 
@@ -251,7 +255,7 @@ namespace FenlaTro
                 CheckingVannila = false;
                 //Verify if have updates and download it
                 DownloadVannila = true;
-                PBarDownloadWOTLK.Visible = true;
+                PBarDownloadVANILLA.Visible = true;
                 PBarCurrentDownloadWOTLK.Visible = true;
                 BTNPlayVanilla.Text = Classes.Client.Languages[0].ButtonPlayDownloadText;
 
@@ -266,14 +270,14 @@ namespace FenlaTro
                 }
             }
 
-            PBarDownloadWOTLK.Visible = false;
+            PBarDownloadVANILLA.Visible = false;
             PBarCurrentDownloadWOTLK.Visible = false;
             BTNPlayVanilla.Enabled = true;
             BTNPlayVanilla.Text = Classes.Client.Languages[0].ButtonPlayText;
             BTNPlayWotlk.Enabled = true;
             CheckingVannila = false;
             DownloadVannila = false;
-            LBLDownloadStatusWOTLK.Text = Classes.Client.Languages[0].LBLDownloadStatusIdleText;
+            LBLDownloadStatusVanilla.Text = Classes.Client.Languages[0].LBLDownloadStatusIdleText;
         }
 
         /// <summary>
@@ -319,6 +323,7 @@ namespace FenlaTro
 
             if (DownloadVannila)
             {
+                PBarDownloadVANILLA.Maximum = Count;
                 PBarDownloadVANILLA.Value = Current;
             }
 
@@ -336,18 +341,18 @@ namespace FenlaTro
         }
 
         /// <summary>
-        /// Runs every 5 s. ReleaseVersion was fetched once when the form was built, so each tick
-        /// compares against the same value, and the question comes back on the next tick until it
-        /// is accepted.
+        /// Runs every 5 s. ReleaseVersion is fetched once, from when the form is built, without
+        /// holding up the window, so each tick compares against the same value, and the question
+        /// comes back on the next tick until it is accepted.
         /// </summary>
         private async void UpdateTiemr_Tick(object sender, EventArgs e)
         {
             UpdateTiemr.Stop();
-            bool Update = await CompareVersion(ApplicationVersion, ReleaseVersion);
+            bool Update = await CompareVersion(ApplicationVersion, await ReleaseVersion);
 
             if (Update)
             {
-                DialogResult Result = MaterialMessageBox.Show(string.Format(Classes.Client.Languages[0].MSGBoxUpdateAPPBody, ReleaseVersion), Classes.Client.Languages[0].MSGBoxUpdateAPPTitle, MessageBoxButtons.YesNo, FlexibleMaterialForm.ButtonsPosition.Center);
+                DialogResult Result = MaterialMessageBox.Show(string.Format(Classes.Client.Languages[0].MSGBoxUpdateAPPBody, await ReleaseVersion), Classes.Client.Languages[0].MSGBoxUpdateAPPTitle, MessageBoxButtons.YesNo, FlexibleMaterialForm.ButtonsPosition.Center);
 
                 if (Result == DialogResult.Yes)
                 {
@@ -365,12 +370,13 @@ namespace FenlaTro
         }
 
         /// <summary>
-        /// Only the in-memory setting changes here; it reaches disk when Default.Save runs, as in
-        /// the language handler.
+        /// The setting is saved at once, as in the language handler, so LoadSettings restores it
+        /// on the next start.
         /// </summary>
         private void TGLUpdateClient_CheckedChanged(object sender, EventArgs e)
         {
             Default.DownloadUpdateApp = TGLUpdateClient.Checked;
+            Default.Save();
         }
 
         private void TGLHDPatch_CheckedChanged(object sender, EventArgs e)

@@ -33,8 +33,8 @@ namespace FenlaTro.Classes
         }
 
         /// <summary>
-        /// Versión publicada en el servidor, o "N/A" si no se puede obtener. Se lee con .Result desde
-        /// la ventana, así que no vuelve al hilo de la interfaz.
+        /// Versión publicada en el servidor, o "N/A" si no se puede obtener. La ventana la pide al
+        /// crearse y la espera en el temporizador, así que no vuelve al hilo de la interfaz.
         /// </summary>
         public static async Task<string> GetVersion(string Url)
         {

@@ -49,7 +49,10 @@ namespace FenlaTro.Classes
 
                 System.Threading.Tasks.Parallel.ForEach(allFiles, parallelOptions, file =>
                 {
-                    CurrentFile++;
+                    lock (currentFileInfos)
+                    {
+                        CurrentFile++;
+                    }
 
                     string relativePath = "";
                     if (file.Contains(@"vanilla/"))

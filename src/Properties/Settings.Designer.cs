@@ -18,6 +18,19 @@ namespace FenlaTro.Properties
             }
         }
 
+        /// <summary>
+        /// Mono guarda vacío un valor que aún no se ha leído, y la ventana guarda el interruptor de
+        /// actualizaciones antes de leer el idioma; por eso se leen todos antes de guardar.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (global::System.Configuration.SettingsProperty Property in Properties)
+            {
+                _ = this[Property.Name];
+            }
+            base.Save();
+        }
+
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:8080/")]
         public string MainServer

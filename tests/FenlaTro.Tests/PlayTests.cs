@@ -20,8 +20,10 @@ namespace FenlaTro.Tests
             return root;
         }
 
-        [Fact]
-        public void PlayDownloadsWhatIsMissingOrDifferentThenStartsTheGame() => Launcher.OnUiThread(() =>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void PlayDownloadsWhatIsMissingOrDifferentThenStartsTheGame(bool hdClient) => Launcher.OnUiThread(() =>
         {
             string folder = Launcher.TempFolder();
             Launcher.Write(folder, "Data/a.MPQ", "local archive");
@@ -31,6 +33,7 @@ namespace FenlaTro.Tests
             Launcher.WriteScript(Path.Combine(folder, "wow.exe"), "pwd > \"$(dirname \"$0\")/started.txt\"");
             Settings.Default.WotlkInstallDirecotry = folder;
             Settings.Default.SelectedLanguage = "English";
+            Settings.Default.DownloadHDClient = hdClient;
 
             using (new PatchServer(ServerRoot()))
             using (MainForm form = new())

@@ -1,6 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using FenlaTro.Properties;
 using MaterialSkin;
@@ -12,10 +15,16 @@ namespace FenlaTro.Tests
     public class WindowTests
     {
         [Fact]
-        public void StartShowsTheSavedLanguageTheVersionAndNoVanillaTab() => Launcher.OnUiThread(() =>
+        public void StartShowsTheSavedLanguageTheVersionAndNoVanillaTabWithoutWaitingForTheVersionServer() => Launcher.OnUiThread(() =>
         {
             Settings.Default.SelectedLanguage = "Español";
+            TcpListener silentServer = new(IPAddress.Loopback, 0);
+            silentServer.Start();
+            Settings.Default["MainServer"] = $"http://localhost:{((IPEndPoint)silentServer.LocalEndpoint).Port}/";
+            Stopwatch watch = Stopwatch.StartNew();
             using MainForm form = new();
+            Assert.True(watch.Elapsed < TimeSpan.FromSeconds(10), "the window waited for the version server");
+            silentServer.Stop();
 
             Assert.Equal("Lanzador FenlaTro", form.Text);
             Assert.Equal("Versión: 1.0.0.0", Launcher.Get<MaterialLabel>(form, "LBLVersion").Text);
@@ -57,14 +66,18 @@ namespace FenlaTro.Tests
         });
 
         [Fact]
-        public void TheUpdateSwitchSetsWhatTheUpdateCheckReads() => Launcher.OnUiThread(() =>
+        public void TheUpdateSwitchSetsAndSavesWhatTheUpdateCheckReads() => Launcher.OnUiThread(() =>
         {
             using MainForm form = new();
             MaterialSwitch updates = Launcher.Get<MaterialSwitch>(form, "TGLUpdateClient");
 
             updates.Checked = false;
             Assert.False(Settings.Default.DownloadUpdateApp);
+            Settings.Default.Reload();
+            Assert.False(Settings.Default.DownloadUpdateApp);
             updates.Checked = true;
+            Assert.True(Settings.Default.DownloadUpdateApp);
+            Settings.Default.Reload();
             Assert.True(Settings.Default.DownloadUpdateApp);
         });
 
