@@ -341,12 +341,17 @@ namespace FenlaTro
         }
 
         /// <summary>
-        /// Runs every 5 s. ReleaseVersion is fetched once, from when the form is built, without
-        /// holding up the window, so each tick compares against the same value, and the question
-        /// comes back on the next tick until it is accepted.
+        /// Runs every 5 s, but not while a Play check or download works from FilesList, which the
+        /// update check fills as well. ReleaseVersion is fetched once, from when the form is built,
+        /// without holding up the window, so each tick compares against the same value, and the
+        /// question comes back on the next tick until it is accepted.
         /// </summary>
         private async void UpdateTiemr_Tick(object sender, EventArgs e)
         {
+            if (CheckingWOTLK || DownloadWOTLK || CheckingVannila || DownloadVannila)
+            {
+                return;
+            }
             UpdateTiemr.Stop();
             bool Update = await CompareVersion(ApplicationVersion, await ReleaseVersion);
 

@@ -1,9 +1,11 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using FenlaTro.Classes;
 using FenlaTro.Properties;
+using MaterialSkin.Controls;
 using Xunit;
 
 namespace FenlaTro.Tests
@@ -45,6 +47,49 @@ namespace FenlaTro.Tests
                 File.Delete(landed);
             }
         }
+
+        [Fact]
+        public void TheQuestionIsAskedOneAtATimeAndWaitsWhilePlayDownloads() => Launcher.OnUiThread(() =>
+        {
+            Settings.Default.DownloadUpdateApp = true;
+            string folder = Launcher.TempFolder();
+            Settings.Default.WotlkInstallDirecotry = folder;
+            string root = ServerRoot("1.0.0.1");
+            for (int file = 0; file < 300; file++)
+            {
+                Launcher.Write(root, $"wotlk/Data/{file}.MPQ", "archive " + file);
+            }
+            HashSet<Form> questions = new();
+            int mostAtOnce = 0;
+
+            using (new PatchServer(root))
+            using (MainForm form = new())
+            using (Timer answer = new() { Interval = 100 })
+            {
+                Timer updates = Launcher.Get<Timer>(form, "UpdateTiemr");
+                // The question is answered No a while after it shows, long enough for later ticks;
+                // questions stacked on one another stop the ticks, so the test ends.
+                answer.Tick += (sender, e) =>
+                {
+                    Form[] open = Application.OpenForms.Cast<Form>().Where(other => other != form).ToArray();
+                    mostAtOnce = System.Math.Max(mostAtOnce, open.Length);
+                    updates.Interval = open.Length > 1 ? int.MaxValue : updates.Interval;
+                    foreach (Form question in open.Where(question => !questions.Add(question)))
+                    {
+                        question.Close();
+                    }
+                };
+                answer.Start();
+                updates.Interval = 50;
+                form.Show();
+                MaterialButton play = Launcher.Get<MaterialButton>(form, "BTNPlayWotlk");
+                play.PerformClick();
+                Launcher.WaitFor(() => play.Enabled && questions.Count > 1);
+            }
+            Assert.Equal(1, mostAtOnce);
+            Assert.Equal(301, Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Length);
+            Assert.False(File.Exists(Path.Combine(folder, "fenlatro-update-probe.txt")));
+        });
 
         [Fact]
         public async Task AnOlderEqualOrUnknownReleaseAsksNothing()
