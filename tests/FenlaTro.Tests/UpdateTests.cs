@@ -73,7 +73,10 @@ namespace FenlaTro.Tests
                 {
                     Form[] open = Application.OpenForms.Cast<Form>().Where(other => other != form).ToArray();
                     mostAtOnce = System.Math.Max(mostAtOnce, open.Length);
-                    updates.Interval = open.Length > 1 ? int.MaxValue : updates.Interval;
+                    if (open.Length > 1)
+                    {
+                        updates.Interval = int.MaxValue;
+                    }
                     foreach (Form question in open.Where(question => !questions.Add(question)))
                     {
                         question.Close();
