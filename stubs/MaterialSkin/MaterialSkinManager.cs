@@ -52,16 +52,12 @@ namespace MaterialSkin
         private static readonly Color BackgroundColor = Color.FromArgb(242, 242, 242);
 
         private readonly List<MaterialForm> forms = new List<MaterialForm>();
-        private Themes theme;
         private ColorScheme colorScheme;
 
         public bool EnforceBackcolorOnAllComponents { get; set; }
 
-        public Themes Theme
-        {
-            get => theme;
-            set { theme = value; ApplyAll(); }
-        }
+        /// <summary>Only the light theme is offered; Apply always gives its background.</summary>
+        public Themes Theme { get; set; }
 
         public ColorScheme ColorScheme
         {
