@@ -39,6 +39,7 @@ namespace FenlaTro
             // below.
             materialSkinManager = MaterialSkinManager.Instance;
             materialSkinManager.EnforceBackcolorOnAllComponents = true;
+            materialSkinManager.AddFormToManage(this);
 
             ChangeColor();
             LoadSettings();
@@ -96,17 +97,16 @@ namespace FenlaTro
 
         private void MainFormTab_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ChangeColor();
+            // The icon that ChangeColor replaces is the one it made before, so it is released.
+            using (Icon) ChangeColor();
         }
 
         /// <summary>
-        /// Runs at start and on every tab change. It re-registers the form with the skin manager
-        /// and then picks the icon and color scheme that match the selected tab; any other tab,
-        /// such as Settings, gets green.
+        /// Runs at start and on every tab change. It picks the icon and color scheme that match
+        /// the selected tab; any other tab, such as Settings, gets green.
         /// </summary>
         private void ChangeColor()
         {
-            materialSkinManager.AddFormToManage(this);
             materialSkinManager.Theme = MaterialSkinManager.Themes.LIGHT;
             if (MainFormTab.SelectedTab == TabWotlk)
             {
